@@ -10,4 +10,9 @@ public static class Program
         Console.WriteLine($"Login: \"{login}\"");
         Console.WriteLine($"Domena: \"{domain}\"");
     }
+
+    private static void Main()
+    {
+        slowo(Console.ReadLine());
+    }
 }
